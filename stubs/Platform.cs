@@ -45,7 +45,7 @@ namespace Ramco.VW.RT.Web.Core
     public interface IMessage
     {
         void AddMessage(string sErrNumber, string sErrMessage, string sMethod, string sSource,
-            string sSeverity);
+            string sLevel);
     }
 
     /// <summary>
@@ -90,9 +90,9 @@ namespace Ramco.VW.RT.Web.Core
         public List<string[]> Messages { get; } = new List<string[]>();
 
         public void AddMessage(string sErrNumber, string sErrMessage, string sMethod, string sSource,
-            string sSeverity)
+            string sLevel)
         {
-            Messages.Add(new string[] { sErrNumber, sErrMessage, sMethod, sSource, sSeverity });
+            Messages.Add(new string[] { sErrNumber, sErrMessage, sMethod, sSource, sLevel });
         }
     }
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Web;
 using System.Xml;
-using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 using Xunit;
 
