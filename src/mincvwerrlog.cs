@@ -29,7 +29,7 @@ namespace mincservice_
 
         /// <summary>
         /// This method will be called by the PF to get the controls that are present in
-        /// the screen액sinfo. This info is read from the config file. The InitilaiseControls 
+        /// the screen's info. This info is read from the config file. The InitilaiseControls 
         /// method of the ILBO class will be called by the PF before this.
         /// </summary>
         /// <param name="sControlID"></param>
@@ -61,7 +61,7 @@ namespace mincservice_
         }
 
         /// <summary>
-        /// This method recevies the sDataItemName value from the ILView액s LBO container where sLinkID 
+        /// This method recevies the sDataItemName value from the ILView's LBO container where sLinkID 
         /// represents the linkid and nInstance represents the iteration index used for lookup purpose
         /// </summary>
         /// <param name="sLinkID"></param>
@@ -228,7 +228,7 @@ namespace mincservice_
         }
 
         /// <summary>
-        /// This method to be called by the PF if a funtion액s call is contingent on successfully execution of the last called PF function.
+        /// This method to be called by the PF if a funtion's call is contingent on successfully execution of the last called PF function.
         /// This method will be called after the InitializeControl method by the VW PF.
         /// </summary>
         ///<returns></returns>
@@ -249,7 +249,7 @@ namespace mincservice_
         }
 
         /// <summary>
-        /// This method to be called by the PF if a funtion액s call is contingent on successfully execution of the last called PF function.
+        /// This method to be called by the PF if a funtion's call is contingent on successfully execution of the last called PF function.
         /// This method will be called once the ILBO initialization happens and it works with the User Created Views in the workspace
         /// </summary>
         /// <returns></returns>
@@ -269,7 +269,7 @@ namespace mincservice_
         }
 
         /// <summary>
-        /// This method to be called by the PF if a funtion액s call is contingent on successfully execution of the last called PF function.
+        /// This method to be called by the PF if a funtion's call is contingent on successfully execution of the last called PF function.
         /// This method will be called at the end of the ILBO constructor.
         /// </summary>
         ///<returns></returns>
