@@ -1791,20 +1791,17 @@ namespace mincservice_
             // the message threw, that new exception would replace the one being reported.
             try
             {
-                ISessionManager IS1;
                 // The message list is reached through the ASP.NET session under the key
                 // "SessionManager". With no current request, HttpContext.Current is null. With no
-                // session entry, IS1 is null. Either way the call below throws, the empty catch
-                // absorbs it, and the message is dropped without notice.
-                IS1 = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage IMsg1;
+                // session entry, ISManager is null. Either way a call below throws, the empty
+                // catch absorbs it, and the message is dropped without notice.
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 // The message object is fetched on every call rather than cached. Each call
                 // therefore writes to the list of the session that is current at that moment.
-                IMsg1 = IS1.GetMessageObject();
                 // The call passes the error code, the text and the method description, then an
                 // empty string and the level "5". The same order is used for every hook in this
                 // class.
-                IMsg1.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                ISManager.GetMessageObject().AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (System.Exception)
             {
