@@ -8,7 +8,7 @@ using Xunit;
 namespace mincservice_
 {
     /// <summary>
-    /// One test a job of the view, calling its hooks as the platform does.
+    /// Tests of the view's hooks, each called as the platform calls it.
     /// </summary>
     public class mincvwerrlogTests
     {
